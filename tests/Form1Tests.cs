@@ -1,0 +1,142 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using NUnit.Framework;
+using Torlevel.com.UmbracoPatch.WindowsApp;
+
+namespace Tests
+{
+    /// <summary>
+    /// Drives the program's own window, as Program.Main opens it, through its controls.
+    /// </summary>
+    [TestFixture]
+    public class Form1Tests
+    {
+        Form1 form;
+        string insecureCopy;
+        string secureCopy;
+
+        [SetUp]
+        public void OpenWindow()
+        {
+            form = new Form1();
+            form.Show();
+        }
+
+        [TearDown]
+        public void CloseWindow()
+        {
+            form.Close();
+        }
+
+        T Control<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// The program's own text for an entry of its string table.
+        /// </summary>
+        static string Text(int index)
+        {
+            return (string)typeof(Form1).Assembly.GetType("Resources.StringTable").GetMethod("GetString" + index).Invoke(null, null);
+        }
+
+        static void WaitFor(Func<bool> done)
+        {
+            DateTime until = DateTime.Now.AddSeconds(60);
+            while (!done())
+            {
+                Assert.Less(DateTime.Now, until, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        void Search()
+        {
+            Button search = Control<Button>("btn_getfiles");
+            search.PerformClick();
+            WaitFor(() => search.Enabled);
+        }
+
+        void SearchTwoSites()
+        {
+            string root = Sites.NewRoot();
+            insecureCopy = Sites.Make(root, "old", form.FileNameToSearch, "1.9.8", Sites.WebConfig("<httpRuntime targetFramework=\"4.7.2\" />", "7.15.3"));
+            secureCopy = Sites.Make(root, "new", form.FileNameToSearch, "1.10.0", Sites.WebConfig("<compilation targetFramework=\"4.8\" />", "8.6.0"));
+            Control<TextBox>("tbox_folderpath").Text = root;
+            Search();
+        }
+
+        ListViewItem[] Rows()
+        {
+            return Control<ListView>("listview_foundfiles").Items.Cast<ListViewItem>().ToArray();
+        }
+
+        ListViewItem Row(string path)
+        {
+            return Rows().Single(row => row.Text == path);
+        }
+
+        static string[] Cells(ListViewItem row)
+        {
+            return row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(cell => cell.Text).ToArray();
+        }
+
+        [Test]
+        public void SearchListsEveryCopyWithItsVersions()
+        {
+            SearchTwoSites();
+
+            Assert.AreEqual(2, Rows().Length);
+            CollectionAssert.AreEqual(new[] { insecureCopy, "1.9.8", Text(59), "4.7.2", "7.15.3", "7.15.3" }, Cells(Row(insecureCopy)));
+            Assert.AreEqual(Color.Red, Row(insecureCopy).ForeColor);
+            CollectionAssert.AreEqual(new[] { secureCopy, "1.10.0", Text(60), "4.8", "7.15.3", "8.6.0" }, Cells(Row(secureCopy)));
+            Assert.AreNotEqual(Color.Red, Row(secureCopy).ForeColor);
+            Assert.AreEqual(Text(53), Control<ToolStripStatusLabel>("tsslbl_totalfiles_name").Text);
+            Assert.AreEqual(Text(54) + 2, Control<ToolStripStatusLabel>("tsslbl_totalfiles").Text);
+        }
+
+        [Test]
+        public void InsecureOnlyHidesSecureRowsUntilUnchecked()
+        {
+            CheckBox insecureOnly = Control<CheckBox>("ck_SecureFilements");
+            Assert.IsFalse(insecureOnly.Enabled);
+            SearchTwoSites();
+            Assert.IsTrue(insecureOnly.Enabled);
+
+            insecureOnly.Checked = true;
+            CollectionAssert.AreEqual(new[] { insecureCopy }, Rows().Select(row => row.Text));
+            insecureOnly.Checked = false;
+            Assert.AreEqual(2, Rows().Length);
+        }
+
+        [Test]
+        public void CancelStopsAWholeDiskSearch()
+        {
+            Button search = Control<Button>("btn_getfiles");
+            Control<CheckBox>("ck_SearchFullDisk").Checked = true;
+            search.PerformClick();
+            Control<Button>("btn_stopsearch").PerformClick();
+            WaitFor(() => search.Enabled);
+
+            Assert.AreEqual(Text(52), Control<ToolStripStatusLabel>("tsslbl_totalfiles_name").Text);
+        }
+
+        [Test]
+        public void WholeDiskTurnsThePathBoxOffAndOn()
+        {
+            CheckBox wholeDisk = Control<CheckBox>("ck_SearchFullDisk");
+            wholeDisk.Checked = true;
+            Assert.IsFalse(Control<TextBox>("tbox_folderpath").Enabled);
+            Assert.IsFalse(Control<Button>("btn_savebrowse").Enabled);
+            wholeDisk.Checked = false;
+            Assert.IsTrue(Control<TextBox>("tbox_folderpath").Enabled);
+            Assert.IsTrue(Control<Button>("btn_savebrowse").Enabled);
+        }
+    }
+}
