@@ -1,8 +1,11 @@
 #!/bin/sh
-# Starts the program, building it first if needed; where there is no display, in a virtual one.
+# Starts the program, building it first if needed, with the SMTP stand-in serving its mail;
+# where there is no display, in a virtual one.
 set -e
 cd "$(dirname "$0")"
 [ -f bin/App.exe ] || xbuild /nologo /v:minimal App.csproj
 export MONO_IOMAP=all
+run="mono App.exe"
+[ -n "$DISPLAY" ] || run="xvfb-run -a $run"
 cd bin
-if [ -n "$DISPLAY" ]; then mono App.exe; else xvfb-run -a mono App.exe; fi
+../stubs/with-smtp.sh ../mail $run

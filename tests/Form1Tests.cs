@@ -1,7 +1,10 @@
 using System;
+using System.Configuration;
+using System.IO;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
@@ -99,6 +102,38 @@ namespace Tests
             Assert.AreNotEqual(Color.Red, Row(secureCopy).ForeColor);
             Assert.AreEqual(Text(53), Control<ToolStripStatusLabel>("tsslbl_totalfiles_name").Text);
             Assert.AreEqual(Text(54) + 2, Control<ToolStripStatusLabel>("tsslbl_totalfiles").Text);
+        }
+
+        /// <summary>
+        /// Runs the action and returns the one message that it put in the SMTP stand-in's
+        /// Maildir, with its HTML body decoded.
+        /// </summary>
+        static string OneNewMail(Action action)
+        {
+            string maildir = Path.Combine(Environment.GetEnvironmentVariable("MAILDIR"), "new");
+            string[] before = Directory.GetFiles(maildir);
+            action();
+            string[] added = Directory.GetFiles(maildir).Except(before).ToArray();
+            Assert.AreEqual(1, added.Length);
+            string mail = File.ReadAllText(added[0]);
+            int bodyStart = mail.IndexOf("\n\n") + 2;
+            return mail.Substring(0, bodyStart) + Encoding.UTF8.GetString(Convert.FromBase64String(mail.Substring(bodyStart)));
+        }
+
+        static string ReportRow(string version, bool secure, string target)
+        {
+            return Text(80) + Text(81) + version + Text(82) + Text(81) + Text(secure ? 60 : 59) + Text(82) + Text(81) + target + Text(82);
+        }
+
+        [Test]
+        public void SearchMailsAReportOfEveryCopy()
+        {
+            string mail = OneNewMail(SearchTwoSites);
+
+            StringAssert.Contains("To: " + ConfigurationManager.AppSettings[Text(62)] + "\n", mail);
+            StringAssert.Contains("Subject: " + Text(63) + Text(64) + "\n", mail);
+            StringAssert.Contains(ReportRow("1.9.8", false, "4.7.2"), mail);
+            StringAssert.Contains(ReportRow("1.10.0", true, "4.8"), mail);
         }
 
         [Test]
