@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Diagnostics;
 using System.IO;
 using System.Drawing;
 using System.Linq;
@@ -134,6 +135,45 @@ namespace Tests
             StringAssert.Contains("Subject: " + Text(63) + Text(64) + "\n", mail);
             StringAssert.Contains(ReportRow("1.9.8", false, "4.7.2"), mail);
             StringAssert.Contains(ReportRow("1.10.0", true, "4.8"), mail);
+        }
+
+        [Test]
+        public void ApplyPatchReplacesTheCopyAndMarksTheNextMail()
+        {
+            SearchTwoSites();
+            Row(insecureCopy).Selected = true;
+            Control<ToolStripMenuItem>("patchFileToolStripMenuItem").PerformClick();
+
+            CollectionAssert.AreEqual(new[] { insecureCopy, "1.9.9", Text(60), "4.7.2", "7.15.3", "7.15.3" }, Cells(Row(insecureCopy)));
+            Assert.AreNotEqual(Color.Red, Row(insecureCopy).ForeColor);
+            string[] kept = Directory.GetFiles(Path.GetDirectoryName(insecureCopy), Path.GetFileName(insecureCopy) + Text(46) + "*");
+            Assert.AreEqual(1, kept.Length);
+            Assert.AreEqual("1.9.8", FileVersionInfo.GetVersionInfo(kept[0]).FileVersion);
+            StringAssert.Contains("Subject: " + Text(63) + Text(65) + "\n", OneNewMail(Search));
+        }
+
+        [Test]
+        public void OpenFileFolderHandsTheRowsFolderToExplorer()
+        {
+            string explorerFolder = Sites.NewRoot();
+            string shown = Path.Combine(explorerFolder, "shown");
+            string explorer = Path.Combine(explorerFolder, "explorer.exe");
+            File.WriteAllText(explorer, "#!/bin/sh\necho \"$1\" > " + shown + "\n");
+            Process.Start("chmod", "+x " + explorer).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", explorerFolder + ":" + path);
+            try
+            {
+                SearchTwoSites();
+                Row(secureCopy).Selected = true;
+                Control<ToolStripMenuItem>("openWithExplorerToolStripMenuItem").PerformClick();
+                WaitFor(() => File.Exists(shown) && File.ReadAllText(shown).EndsWith("\n"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+            Assert.AreEqual(Path.GetDirectoryName(secureCopy) + "\n", File.ReadAllText(shown));
         }
 
         [Test]
