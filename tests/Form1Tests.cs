@@ -1,8 +1,8 @@
 using System;
 using System.Configuration;
 using System.Diagnostics;
-using System.IO;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
