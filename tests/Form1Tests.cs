@@ -152,6 +152,44 @@ namespace Tests
             StringAssert.Contains("Subject: " + Text(63) + Text(65) + "\n", OneNewMail(Search));
         }
 
+        /// <summary>
+        /// Runs the action while a timer closes every other window that it opens; returns how
+        /// many it closed.
+        /// </summary>
+        int ClosesDialogs(Action action)
+        {
+            int closed = 0;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(open => open != form).ToArray())
+                {
+                    dialog.Close();
+                    closed++;
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return closed;
+        }
+
+        [Test]
+        public void ApplyPatchWithNoBundledCopyKeepsTheFileAndSaysSo()
+        {
+            string root = Sites.NewRoot();
+            string copy = Sites.Make(root, "site", form.FileNameToSearch, "1.9.8", Sites.WebConfig("<httpRuntime />", "7.15.3"));
+            Control<TextBox>("tbox_folderpath").Text = root;
+            Search();
+            Row(copy).Selected = true;
+
+            Assert.AreEqual(1, ClosesDialogs(Control<ToolStripMenuItem>("patchFileToolStripMenuItem").PerformClick));
+            Assert.AreEqual("1.9.8", FileVersionInfo.GetVersionInfo(copy).FileVersion);
+            Assert.AreEqual(2, Directory.GetFiles(Path.GetDirectoryName(copy)).Length);
+            Assert.AreEqual("1.9.8", Cells(Row(copy))[1]);
+            StringAssert.Contains("Subject: " + Text(63) + Text(64) + "\n", OneNewMail(Search));
+        }
+
         [Test]
         public void OpenFileFolderHandsTheRowsFolderToExplorer()
         {

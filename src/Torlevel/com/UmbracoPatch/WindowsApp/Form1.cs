@@ -94,9 +94,11 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
                 zipFileName + StringTable.GetString45() + fileName;
 
 
-            // The return value is ignored; CopyNewFiles swallows its own errors, so the rescan
-            // below runs whether or not the copy worked.
-            CopyNewFiles(existingFileName, fileToCopy);
+            // CopyNewFiles shows its own error; the rescan below runs only when the copy worked.
+            if (!CopyNewFiles(existingFileName, fileToCopy))
+            {
+                return;
+            }
             IsAfterPatch = true;
             this.btn_getfiles.PerformClick();
 
@@ -106,23 +108,30 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
         /// <summary>
         /// Renames an existing file to a name with a fresh GUID suffix instead of deleting it, so
         /// the old copy is kept beside the new one and repeated patches never collide. File.Copy is
-        /// called without overwrite, which is why the move must come first. Every exception is
-        /// swallowed and the method returns true in all cases.
+        /// called without overwrite, which is why the move must come first. On an exception the
+        /// old file is moved back, the error is shown and the method returns false.
         /// </summary>
         public bool CopyNewFiles(string filePath,string fileToCopy)
         {
+            string keptFilePath = null;
             try
             {
                 if (File.Exists(filePath))
                 {
                     Guid id = Guid.NewGuid();
-                    File.Move(filePath, filePath + StringTable.GetString46() + id.ToString());
+                    keptFilePath = filePath + StringTable.GetString46() + id.ToString();
+                    File.Move(filePath, keptFilePath);
                 }
                 File.Copy(fileToCopy, filePath);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                if (keptFilePath != null && !File.Exists(filePath))
+                {
+                    File.Move(keptFilePath, filePath);
+                }
+                MessageBox.Show(ex.Message);
+                return false;
             }
             
             return true;
@@ -577,7 +586,10 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
                 zipFileName + StringTable.GetString45() + fileName;
 
 
-            CopyNewFiles(existingFileName, fileToCopy);
+            if (!CopyNewFiles(existingFileName, fileToCopy))
+            {
+                return;
+            }
             IsAfterPatch = true;
             // Unlike ListviewMenuItem2_Click, this refreshes only the patched entry instead of
             // running a full rescan.
