@@ -191,6 +191,20 @@ namespace Tests
         }
 
         [Test]
+        public void ApplyPatchOnARowKeptAfterACancelledSearchShowsTheNewVersion()
+        {
+            SearchTwoSites();
+            Control<CheckBox>("ck_SearchFullDisk").Checked = true;
+            Control<Button>("btn_getfiles").PerformClick();
+            Control<Button>("btn_stopsearch").PerformClick();
+            WaitFor(() => Control<Button>("btn_getfiles").Enabled);
+            Row(insecureCopy).Selected = true;
+            Control<ToolStripMenuItem>("patchFileToolStripMenuItem").PerformClick();
+
+            CollectionAssert.AreEqual(new[] { insecureCopy, "1.9.9", Text(60), "4.7.2", "7.15.3", "7.15.3" }, Cells(Row(insecureCopy)));
+        }
+
+        [Test]
         public void OpenFileFolderHandsTheRowsFolderToExplorer()
         {
             string explorerFolder = Sites.NewRoot();

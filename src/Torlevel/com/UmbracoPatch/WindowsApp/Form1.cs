@@ -598,9 +598,15 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
 
         private void RefreshFoundFile(string filePath)
         {
-            // Matches by exact path string; if no entry matches, ff is null and the next line
-            // throws NullReferenceException.
+            // Matches by exact path string; a row kept from an earlier search, after a cancelled
+            // one refilled foundFiles, has no entry and is added as a new one.
             FoundFile ff = foundFiles.Where(f => f.Path == filePath).FirstOrDefault();
+            if (ff == null)
+            {
+                AddFileInList(filePath);
+                AddItemsInListView();
+                return;
+            }
             FileInformation F = new FileInformation();
             ff.Version = F.GetFileVersion(filePath);
             ff.Secure = F.IsSecureVersion(ff.Version);
