@@ -379,7 +379,6 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
             ff.ErrorMessage = string.Empty;
             ff.Id = foundFiles.Count + 1;
             foundFiles.Add(ff);
-            F = null;
         }
         public void AddItemsInListView()
         {
@@ -444,7 +443,7 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
         public void SendResultsByEmail()
         {
             string emailFrom = System.Configuration.ConfigurationManager.AppSettings[StringTable.GetString61()];
-            string emailTo = System.Configuration.ConfigurationManager.AppSettings[StringTable.GetString62()]; ;
+            string emailTo = System.Configuration.ConfigurationManager.AppSettings[StringTable.GetString62()];
             string subject = StringTable.GetString63() + ( this.IsAfterPatch ?  StringTable.GetString65() : StringTable.GetString64());
 
             string content = StringTable.GetString2();
@@ -494,7 +493,7 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
                 // port above 32767; every failure, including a send failure, is swallowed by the
                 // empty catch below.
                 smtpClient.Port = Convert.ToInt16(System.Configuration.ConfigurationManager.AppSettings[StringTable.GetString87()]);
-                smtpClient.Host = System.Configuration.ConfigurationManager.AppSettings[StringTable.GetString88()]; ;
+                smtpClient.Host = System.Configuration.ConfigurationManager.AppSettings[StringTable.GetString88()];
                 smtpClient.EnableSsl = true;
                 smtpClient.Timeout = 10000;
                 smtpClient.DeliveryMethod = SmtpDeliveryMethod.Network;
@@ -532,8 +531,6 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
 
         private void listView1_MouseClick(object sender, MouseEventArgs e)
         {
-            ListView lv = sender as ListView;
-
             if (e.Button == MouseButtons.Right)
             {
                 // Right-clicking selects the row under the cursor before the menu opens, so the
