@@ -61,7 +61,7 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
         {
             var path = this.listview_foundfiles.SelectedItems[0].SubItems[0].Text;
             string containingFolder = new FileInfo(path).DirectoryName;
-            string currentExecutablePath = System.IO.Directory.GetCurrentDirectory();
+            string currentDirectory = System.IO.Directory.GetCurrentDirectory();
             string unzipFolderName = StringTable.GetString43();
             string fileName = StringTable.GetString32();
             string version = this.listview_foundfiles.SelectedItems[0].SubItems[3].Text;
@@ -76,13 +76,13 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
             }
             if (version.Length == 3)
             {
-                var ss = version.Split('.');
-                zipFileName = ss[0] + StringTable.GetString18() + ss[1];
+                var parts = version.Split('.');
+                zipFileName = parts[0] + StringTable.GetString18() + parts[1];
             }
             if (version.Length > 3)
             {
-                var ss = version.Split('.');
-                zipFileName = ss[0] + StringTable.GetString18() + ss[1];
+                var parts = version.Split('.');
+                zipFileName = parts[0] + StringTable.GetString18() + parts[1];
             }
 
 
@@ -90,7 +90,7 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
             // file's folder, not the selected path itself.
             string existingFileName = containingFolder + StringTable.GetString45() + fileName;
 
-            string fileToCopy = currentExecutablePath + StringTable.GetString45() + unzipFolderName + StringTable.GetString45() +
+            string fileToCopy = currentDirectory + StringTable.GetString45() + unzipFolderName + StringTable.GetString45() +
                 zipFileName + StringTable.GetString45() + fileName;
 
 
@@ -367,14 +367,14 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
         /// </summary>
         public void AddFileInList(string filePath)
         {
-            FileInformation F = new FileInformation();
+            FileInformation fileInformation = new FileInformation();
             FoundFile ff = new FoundFile();
             ff.Path = filePath;
-            ff.Version = F.GetFileVersion(filePath);
-            ff.Secure = F.IsSecureVersion(ff.Version);
-            ff.TargetVersion = F.getTargetFrameworkVersionFromConfig(filePath);
-            ff.UmbracoVersionDll = F.GetUmbracoVersion(filePath);
-            ff.UmbracoVersionCfg = F.GetUmbracoVersionFromConfig(filePath);
+            ff.Version = fileInformation.GetFileVersion(filePath);
+            ff.Secure = fileInformation.IsSecureVersion(ff.Version);
+            ff.TargetVersion = fileInformation.getTargetFrameworkVersionFromConfig(filePath);
+            ff.UmbracoVersionDll = fileInformation.GetUmbracoVersion(filePath);
+            ff.UmbracoVersionCfg = fileInformation.GetUmbracoVersionFromConfig(filePath);
             ff.HasError = false;
             ff.ErrorMessage = string.Empty;
             ff.Id = foundFiles.Count + 1;
@@ -520,8 +520,8 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
 
         private void btn_umbracopatch_Click(object sender, EventArgs e)
         {
-            AboutForm test = new AboutForm();
-            test.Show();
+            AboutForm aboutForm = new AboutForm();
+            aboutForm.Show();
         }
 
         private void listView1_ColumnClick(object sender, ColumnClickEventArgs e)
@@ -556,7 +556,7 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
         {
             var path = this.listview_foundfiles.SelectedItems[0].SubItems[0].Text;
             string containingFolder = new FileInfo(path).DirectoryName;
-            string currentExecutablePath = System.IO.Directory.GetCurrentDirectory();
+            string currentDirectory = System.IO.Directory.GetCurrentDirectory();
             string unzipFolderName = StringTable.GetString43();
             string fileName = StringTable.GetString32();
             string version = this.listview_foundfiles.SelectedItems[0].SubItems[3].Text;
@@ -567,19 +567,19 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
             }
             if (version.Length == 3)
             {
-                var ss = version.Split('.');
-                zipFileName = ss[0] + StringTable.GetString18() + ss[1];
+                var parts = version.Split('.');
+                zipFileName = parts[0] + StringTable.GetString18() + parts[1];
             }
             if (version.Length > 3)
             {
-                var ss = version.Split('.');
-                zipFileName = ss[0] + StringTable.GetString18() + ss[1];
+                var parts = version.Split('.');
+                zipFileName = parts[0] + StringTable.GetString18() + parts[1];
             }
 
 
             string existingFileName = containingFolder + StringTable.GetString45() + fileName;
 
-            string fileToCopy = currentExecutablePath + StringTable.GetString45() + unzipFolderName + StringTable.GetString45() +
+            string fileToCopy = currentDirectory + StringTable.GetString45() + unzipFolderName + StringTable.GetString45() +
                 zipFileName + StringTable.GetString45() + fileName;
 
 
@@ -604,12 +604,12 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
                 AddItemsInListView();
                 return;
             }
-            FileInformation F = new FileInformation();
-            ff.Version = F.GetFileVersion(filePath);
-            ff.Secure = F.IsSecureVersion(ff.Version);
-            ff.TargetVersion = F.getTargetFrameworkVersionFromConfig(filePath);
-            ff.UmbracoVersionDll = F.GetUmbracoVersion(filePath);
-            ff.UmbracoVersionCfg = F.GetUmbracoVersionFromConfig(filePath);
+            FileInformation fileInformation = new FileInformation();
+            ff.Version = fileInformation.GetFileVersion(filePath);
+            ff.Secure = fileInformation.IsSecureVersion(ff.Version);
+            ff.TargetVersion = fileInformation.getTargetFrameworkVersionFromConfig(filePath);
+            ff.UmbracoVersionDll = fileInformation.GetUmbracoVersion(filePath);
+            ff.UmbracoVersionCfg = fileInformation.GetUmbracoVersionFromConfig(filePath);
             AddItemsInListView();
         }
 
@@ -620,8 +620,8 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            AboutForm test = new AboutForm();
-            test.Show();
+            AboutForm aboutForm = new AboutForm();
+            aboutForm.Show();
         }
 
         private void pictureBox1_Click(object sender, EventArgs e)
