@@ -26,7 +26,7 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
             // Replaces the worker the designer created with a fresh one that has progress
             // reporting and cancellation turned on; without this, CancelAsync from the stop button
             // would throw because the designer's worker does not support cancellation.
-            StartBgWorkerThread();
+            CreateBgWorker();
             this.listview_foundfiles.View = View.Details;
             this.listview_foundfiles.FullRowSelect = true;
             this.listview_foundfiles.Columns.Add(StringTable.GetString33(), 390);
@@ -136,7 +136,7 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
             
             return true;
         }
-        private void StartBgWorkerThread()
+        private void CreateBgWorker()
         {
             this.bgW_scanFiles = new System.ComponentModel.BackgroundWorker();
 
