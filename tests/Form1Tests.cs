@@ -231,7 +231,7 @@ namespace Tests
         [Test]
         public void InsecureOnlyHidesSecureRowsUntilUnchecked()
         {
-            CheckBox insecureOnly = Control<CheckBox>("ck_SecureFilements");
+            CheckBox insecureOnly = Control<CheckBox>("ck_ShowInsecureOnly");
             Assert.IsFalse(insecureOnly.Enabled);
             SearchTwoSites();
             Assert.IsTrue(insecureOnly.Enabled);

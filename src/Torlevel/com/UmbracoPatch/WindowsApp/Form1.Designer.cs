@@ -38,7 +38,7 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
             this.btn_stopsearch = new System.Windows.Forms.Button();
             this.bgW_scanFiles = new System.ComponentModel.BackgroundWorker();
             this.listview_foundfiles = new System.Windows.Forms.ListView();
-            this.ck_SecureFilements = new System.Windows.Forms.CheckBox();
+            this.ck_ShowInsecureOnly = new System.Windows.Forms.CheckBox();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.tsslbl_totalfiles_name = new System.Windows.Forms.ToolStripStatusLabel();
             this.tsslbl_totalfiles = new System.Windows.Forms.ToolStripStatusLabel();
@@ -102,18 +102,18 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
             this.listview_foundfiles.MouseClick += new System.Windows.Forms.MouseEventHandler(this.listView1_MouseClick);
             this.listview_foundfiles.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listView1_MouseDoubleClick);
             // 
-            // ck_SecureFilements
+            // ck_ShowInsecureOnly
             // 
-            this.ck_SecureFilements.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.ck_SecureFilements.AutoSize = true;
-            this.ck_SecureFilements.Enabled = false;
-            this.ck_SecureFilements.Location = new System.Drawing.Point(0, 1567);
-            this.ck_SecureFilements.Name = StringTable.GetString97();
-            this.ck_SecureFilements.Size = new System.Drawing.Size(318, 29);
-            this.ck_SecureFilements.TabIndex = 12;
-            this.ck_SecureFilements.Text = StringTable.GetString98();
-            this.ck_SecureFilements.UseVisualStyleBackColor = true;
-            this.ck_SecureFilements.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.ck_ShowInsecureOnly.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.ck_ShowInsecureOnly.AutoSize = true;
+            this.ck_ShowInsecureOnly.Enabled = false;
+            this.ck_ShowInsecureOnly.Location = new System.Drawing.Point(0, 1567);
+            this.ck_ShowInsecureOnly.Name = StringTable.GetString97();
+            this.ck_ShowInsecureOnly.Size = new System.Drawing.Size(318, 29);
+            this.ck_ShowInsecureOnly.TabIndex = 12;
+            this.ck_ShowInsecureOnly.Text = StringTable.GetString98();
+            this.ck_ShowInsecureOnly.UseVisualStyleBackColor = true;
+            this.ck_ShowInsecureOnly.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             // 
             // statusStrip
             // 
@@ -244,7 +244,7 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1502, 1637);
             this.Controls.Add(this.ck_SearchFullDisk);
-            this.Controls.Add(this.ck_SecureFilements);
+            this.Controls.Add(this.ck_ShowInsecureOnly);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.lbl_searchfolder);
             this.Controls.Add(this.btn_savebrowse);
@@ -271,7 +271,7 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
         private System.Windows.Forms.Button btn_stopsearch;
         private System.ComponentModel.BackgroundWorker bgW_scanFiles;
         private System.Windows.Forms.ListView listview_foundfiles;
-        private System.Windows.Forms.CheckBox ck_SecureFilements;
+        private System.Windows.Forms.CheckBox ck_ShowInsecureOnly;
         private System.Windows.Forms.StatusStrip statusStrip;
         private System.Windows.Forms.ToolStripStatusLabel tsslbl_totalfiles_name;
         private System.Windows.Forms.ToolStripStatusLabel tsslbl_totalfiles;

@@ -228,7 +228,7 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
             this.tsslbl_timeelapsed.Text = StringTable.GetString50() + (DateTime.Now - startTime).ToString();
             this.btn_getfiles.Enabled = true;
             this.btn_stopsearch.Enabled = false;
-            this.ck_SecureFilements.Enabled = true;
+            this.ck_ShowInsecureOnly.Enabled = true;
             System.Windows.Forms.Application.UseWaitCursor = false;
         }
 
@@ -387,7 +387,7 @@ namespace Torlevel.com.UmbracoPatch.WindowsApp
             foreach (var ff in foundFiles)
             {
                 // With the filter box checked, only copies that are not secure are shown.
-                if (ck_SecureFilements.Checked)
+                if (ck_ShowInsecureOnly.Checked)
                 {
                     if (ff.Secure)
                     {
